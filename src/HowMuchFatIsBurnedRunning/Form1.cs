@@ -87,20 +87,20 @@ namespace HowMuchFatIsBurnedRunning {
       MakeDistancePercent();
 
 
-      float weight = Convert.ToSingle(this.nm_距離.Value) * Convert.ToSingle(nm_体重.Value);
+      float baseKal = Convert.ToSingle(this.nm_距離.Value) * Convert.ToSingle(nm_体重.Value);
       RunPace pace = (RunPace)this.cmb_走行ペース.SelectedItem;
-      float totalKal = weight * pace.caloryPercent* distancePercent;
+      float totalKal = baseKal * pace.caloryPercent* distancePercent;
       float fatBurnKal = totalKal * (pace.BurnPercent*Early);
       float fatGram = fatBurnKal / 8f;
 
-      float srcTotalKal = totalKal - fatBurnKal;
-      float longper = (totalKal - fatBurnKal) / totalKal;
-      int carboWidch = (int)(Btn_計算.Width * longper);
+      float carboBurnKal = totalKal - fatBurnKal;
+      float carboPercent = (totalKal - fatBurnKal) / totalKal;
+      int carboWidth = (int)(Btn_計算.Width * carboPercent);
 
-      Lbl_FatBurn.Width = Btn_計算.Width - carboWidch;
+      Lbl_FatBurn.Width = Btn_計算.Width - carboWidth;
       Lbl_FatBurn.Text = "脂肪由来消費 ： " + fatBurnKal.ToString("#, ###") + " kcal";
-      Lbl_CarboBurn.SetBounds(Lbl_FatBurn.Bounds.Right, Lbl_FatBurn.Top, carboWidch, Lbl_FatBurn.Height);
-      Lbl_CarboBurn.Text = "糖質由来消費 ： " + srcTotalKal.ToString("#, ###") + " kcal";
+      Lbl_CarboBurn.SetBounds(Lbl_FatBurn.Bounds.Right, Lbl_FatBurn.Top, carboWidth, Lbl_FatBurn.Height);
+      Lbl_CarboBurn.Text = "糖質由来消費 ： " + carboBurnKal.ToString("#, ###") + " kcal";
 
 
 
