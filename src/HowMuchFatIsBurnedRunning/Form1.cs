@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace HowMuchFatIsBurnedRunning {
   public partial class Form1 : Form {
-    private PaceList pace;
+    private PaceList paceList;
     private float distancePercent;
 
     String kome;
@@ -15,7 +15,7 @@ namespace HowMuchFatIsBurnedRunning {
     }
     private void Form1_Shown(object sender, EventArgs e) {
       SetPace();
-      this.cmb_走行ペース.DataSource = pace;
+      this.cmb_走行ペース.DataSource = paceList;
       this.cmb_走行ペース.DisplayMember = "PACENAME";
 
       SetKome();
@@ -23,48 +23,48 @@ namespace HowMuchFatIsBurnedRunning {
     }
 
     private void SetPace() {
-      pace = new PaceList();
+      paceList = new PaceList();
       RunPace pa = new RunPace();
       pa.paceName = "タイムレース本番";
       pa.caloryPercent = 1.10f;
       pa.BurnPercent = 0.4f;
-      pace.Add(pa);
+      paceList.Add(pa);
 
       pa = new RunPace();
       pa.paceName = "8割本気";
       pa.caloryPercent = 1.07f;
       pa.BurnPercent = 0.45f;
-      pace.Add(pa);
+      paceList.Add(pa);
 
       pa = new RunPace();
       pa.paceName = "やや早いけど会話はできる。";
       pa.caloryPercent = 1.03f;
       pa.BurnPercent = 0.50f;
-      pace.Add(pa);
+      paceList.Add(pa);
 
       pa = new RunPace();
       pa.paceName = "楽に会話ができるエンジョイラン";
       pa.caloryPercent = 1.0f;
       pa.BurnPercent = 0.535f;
-      pace.Add(pa);
+      paceList.Add(pa);
 
       pa = new RunPace();
       pa.paceName = "ジョギング、ダウン走";
       pa.caloryPercent = 0.98f;
       pa.BurnPercent = 0.56f;
-      pace.Add(pa);
+      paceList.Add(pa);
 
       pa = new RunPace();
       pa.paceName = "早めの散歩";
       pa.caloryPercent = 0.93f;
       pa.BurnPercent = 0.59f;
-      pace.Add(pa);
+      paceList.Add(pa);
 
       pa = new RunPace();
       pa.paceName = "ダラっと歩く";
       pa.caloryPercent = 0.88f;
       pa.BurnPercent = 0.63f;
-      pace.Add(pa);
+      paceList.Add(pa);
 
     }
     private void SetKome() {
@@ -78,7 +78,7 @@ namespace HowMuchFatIsBurnedRunning {
     }
     private void Frm_HowBurn_Shown(object sender, EventArgs e) {
       SetPace();
-      this.cmb_走行ペース.DataSource = pace;
+      this.cmb_走行ペース.DataSource = paceList;
       this.cmb_走行ペース.DisplayMember = "PACENAME";
       SetKome();
     }
