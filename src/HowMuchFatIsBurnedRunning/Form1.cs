@@ -90,7 +90,7 @@ namespace HowMuchFatIsBurnedRunning {
       float baseKal = Convert.ToSingle(this.nm_距離.Value) * Convert.ToSingle(nm_体重.Value);
       RunPace pace = (RunPace)this.cmb_走行ペース.SelectedItem;
       float totalKal = baseKal * pace.caloryPercent* distancePercent;
-      float fatBurnKal = totalKal * (pace.BurnPercent*Early);
+      float fatBurnKal = totalKal * (pace.BurnPercent*earlyPercent);
       float fatGram = fatBurnKal / 8f;
 
       float carboBurnKal = totalKal - fatBurnKal;
@@ -110,9 +110,9 @@ namespace HowMuchFatIsBurnedRunning {
 
       lbl_米印.Top = lbl_消費量結果.Bottom + 10;
     }
-    private float Early = 1f;
+    private float earlyPercent = 1f;
     private void chk_EarlyMorning_CheckedChanged(object sender, EventArgs e) {
-      Early =  chk_EarlyMorning.Checked ? (1.18f) : 1f;
+      earlyPercent =  chk_EarlyMorning.Checked ? (1.18f) : 1f;
       Teach早朝ラン説明(chk_EarlyMorning.Checked);
     }
     private void Teach早朝ラン説明(bool early) {
