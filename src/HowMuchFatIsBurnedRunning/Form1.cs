@@ -105,14 +105,14 @@ namespace HowMuchFatIsBurnedRunning {
 
 
 
-      this.lbl_消費量結果.Text = "消費カロリー：" + (totalKal).ToString("#, ###") + "キロカロリー" + Environment.NewLine +
+      this.lbl_消費量結果.Text = "消費カロリー：" + totalKal.ToString("#, ###") + "キロカロリー" + Environment.NewLine +
                           "燃焼脂肪量：" + fatGram.ToString("#, ###") + "グラム";
 
       lbl_米印.Top = lbl_消費量結果.Bottom + 10;
     }
     private float earlyPercent = 1f;
     private void chk_EarlyMorning_CheckedChanged(object sender, EventArgs e) {
-      earlyPercent =  chk_EarlyMorning.Checked ? (1.18f) : 1f;
+      earlyPercent =  chk_EarlyMorning.Checked ? 1.18f : 1f;
       Teach早朝ラン説明(chk_EarlyMorning.Checked);
     }
     private void Teach早朝ラン説明(bool early) {
